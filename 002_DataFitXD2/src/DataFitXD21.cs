@@ -1,0 +1,343 @@
+namespace DataFitXD2
+{
+    using System.Runtime.InteropServices;
+
+    //Default Event Iface : __MultipleNonlinearRegression_Event
+    //EventProvider Class : __MultipleNonlinearRegression_EventProvider
+
+    /// <summary>
+    ///      This class responds to connection points and events of type __MultipleNonlinearRegression
+    /// </summary>
+    [ClassInterface( ClassInterfaceType.None )]
+    public sealed class __MultipleNonlinearRegression_SinkHelper : DataFitXD2.__MultipleNonlinearRegression
+    {
+        /// <summary>
+        ///      Cookie which identifies this instance to the Connection Point
+        /// </summary>
+        public int m_dwCookie;
+        
+        /// <summary>
+        ///     delegates for __MultipleNonlinearRegression and DataFitXD2._MultipleNonlinearRegression
+        /// </summary>
+
+        public __MultipleNonlinearRegression_DerivativeExternalAltEventHandler m_DerivativeExternalAltDelegate;
+        public __MultipleNonlinearRegression_DerivativeExternalEventHandler m_DerivativeExternalDelegate;
+        public __MultipleNonlinearRegression_EvaluateExternalAltEventHandler m_EvaluateExternalAltDelegate;
+        public __MultipleNonlinearRegression_EvaluateExternalEventHandler m_EvaluateExternalDelegate;
+        public __MultipleNonlinearRegression_IterationCompleteEventHandler m_IterationCompleteDelegate;
+        
+        #region methods for DataFitXD2._MultipleNonlinearRegression
+
+        public void DerivativeExternalAlt( ref object oXvalues, ref object oYvalues, ref object oD, ref bool stop )
+        {
+
+            if( m_DerivativeExternalAltDelegate != null )
+            {    
+                 m_DerivativeExternalAltDelegate( ref oXvalues, ref oYvalues, ref oD, ref stop );
+            }
+            return;
+
+        }
+
+        public void DerivativeExternal( ref System.Array Xvalues, ref System.Array Yvalues, ref System.Array D, ref bool stop )
+        {
+
+            if( m_DerivativeExternalDelegate != null )
+            {    
+                 m_DerivativeExternalDelegate( ref Xvalues, ref Yvalues, ref D, ref stop );
+            }
+            return;
+
+        }
+
+        public void EvaluateExternalAlt( ref object oXvalue, ref object oYvalue, ref double result, ref bool stop )
+        {
+
+            if( m_EvaluateExternalAltDelegate != null )
+            {    
+                 m_EvaluateExternalAltDelegate( ref oXvalue, ref oYvalue, ref result, ref stop );
+            }
+            return;
+
+        }
+
+        public void EvaluateExternal( ref System.Array Xvalue, ref System.Array Yvalue, ref double result, ref bool stop )
+        {
+
+            if( m_EvaluateExternalDelegate != null )
+            {    
+                 m_EvaluateExternalDelegate( ref Xvalue, ref Yvalue, ref result, ref stop );
+            }
+            return;
+
+        }
+
+        public void IterationComplete( int iteration, double chiSquared, ref bool stop )
+        {
+
+            if( m_IterationCompleteDelegate != null )
+            {    
+                 m_IterationCompleteDelegate( iteration, chiSquared, ref stop );
+            }
+            return;
+
+        }
+
+        #endregion
+
+        internal __MultipleNonlinearRegression_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_DerivativeExternalAltDelegate = null;
+            m_DerivativeExternalDelegate = null;
+            m_EvaluateExternalAltDelegate = null;
+            m_EvaluateExternalDelegate = null;
+            m_IterationCompleteDelegate = null;
+        }
+    }
+
+    internal sealed class __MultipleNonlinearRegression_EventProvider : __MultipleNonlinearRegression_Event, System.IDisposable
+    {
+        #region constructors
+
+        public __MultipleNonlinearRegression_EventProvider( object objectWithConnectionPoint )
+        {
+               m_ConnectionPointContainer=( UCOMIConnectionPointContainer )objectWithConnectionPoint;
+        }
+
+        #endregion constructors
+
+        /// <summary>
+        ///     initializes the event provider, connects to the ConnectionContainer specified in the constructor
+        /// </summary>
+        void Init()
+        {
+            //IID of the default event interface
+            UCOMIConnectionPoint           tempConnectionPoint=null;
+            System.Guid tempGuid=new System.Guid(0x828397e8, 0x6e10, 0x4082, 0xa7, 0xb8, 0x21, 0xd9, 0x8e, 0x73, 0x87, 0xcb);
+            m_ConnectionPointContainer.FindConnectionPoint( ref tempGuid,out tempConnectionPoint );
+            m_ConnectionPoint=(UCOMIConnectionPoint)tempConnectionPoint;
+
+            m_aEventSinkHelpers=new System.Collections.ArrayList();
+        }
+
+
+        #region member variables
+
+        private UCOMIConnectionPointContainer m_ConnectionPointContainer;
+
+        System.Collections.ArrayList   m_aEventSinkHelpers;
+
+        UCOMIConnectionPoint           m_ConnectionPoint;
+
+        #endregion member variables
+
+
+        #region IDispose event unhooker
+
+        public void Dispose()
+        {
+             Finalize();
+             System.GC.SuppressFinalize(this);
+         }
+
+        #endregion IDispose event unhooker
+
+
+        #region IConnectionPoint and Event Hookup Code
+
+        #region __MultipleNonlinearRegression_EventProviderEvent add/remove methods
+
+        public void add_DerivativeExternalAlt( __MultipleNonlinearRegression_DerivativeExternalAltEventHandler handler)
+        {
+            lock( this )
+            {
+                if ( m_ConnectionPoint==null ) Init();
+                __MultipleNonlinearRegression_SinkHelper newConnection=new __MultipleNonlinearRegression_SinkHelper(  );
+                int cookie=0;
+                m_ConnectionPoint.Advise( newConnection,out cookie);
+                newConnection.m_dwCookie = cookie;
+                newConnection.m_DerivativeExternalAltDelegate = handler;
+                m_aEventSinkHelpers.Add(newConnection);
+            }
+        }
+
+        public void remove_DerivativeExternalAlt( __MultipleNonlinearRegression_DerivativeExternalAltEventHandler handler)
+        {
+            lock( this )
+            {
+                int numCons=m_aEventSinkHelpers.Count;
+                for ( int index=0;index<numCons;index++)
+                {
+                    __MultipleNonlinearRegression_SinkHelper helper=(__MultipleNonlinearRegression_SinkHelper)m_aEventSinkHelpers[ index ];
+                    if (( helper.m_DerivativeExternalAltDelegate!=null)&&(helper.m_DerivativeExternalAltDelegate.Equals( handler )))
+                    {
+                        m_aEventSinkHelpers.RemoveAt( index );
+                        m_ConnectionPoint.Unadvise( helper.m_dwCookie );
+                        if ( numCons<=1 )
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint=null;                            m_aEventSinkHelpers=null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+
+        public void add_DerivativeExternal( __MultipleNonlinearRegression_DerivativeExternalEventHandler handler)
+        {
+            lock( this )
+            {
+                if ( m_ConnectionPoint==null ) Init();
+                __MultipleNonlinearRegression_SinkHelper newConnection=new __MultipleNonlinearRegression_SinkHelper(  );
+                int cookie=0;
+                m_ConnectionPoint.Advise( newConnection,out cookie);
+                newConnection.m_dwCookie = cookie;
+                newConnection.m_DerivativeExternalDelegate = handler;
+                m_aEventSinkHelpers.Add(newConnection);
+            }
+        }
+
+        public void remove_DerivativeExternal( __MultipleNonlinearRegression_DerivativeExternalEventHandler handler)
+        {
+            lock( this )
+            {
+                int numCons=m_aEventSinkHelpers.Count;
+                for ( int index=0;index<numCons;index++)
+                {
+                    __MultipleNonlinearRegression_SinkHelper helper=(__MultipleNonlinearRegression_SinkHelper)m_aEventSinkHelpers[ index ];
+                    if (( helper.m_DerivativeExternalDelegate!=null)&&(helper.m_DerivativeExternalDelegate.Equals( handler )))
+                    {
+                        m_aEventSinkHelpers.RemoveAt( index );
+                        m_ConnectionPoint.Unadvise( helper.m_dwCookie );
+                        if ( numCons<=1 )
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint=null;                            m_aEventSinkHelpers=null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+
+        public void add_EvaluateExternalAlt( __MultipleNonlinearRegression_EvaluateExternalAltEventHandler handler)
+        {
+            lock( this )
+            {
+                if ( m_ConnectionPoint==null ) Init();
+                __MultipleNonlinearRegression_SinkHelper newConnection=new __MultipleNonlinearRegression_SinkHelper(  );
+                int cookie=0;
+                m_ConnectionPoint.Advise( newConnection,out cookie);
+                newConnection.m_dwCookie = cookie;
+                newConnection.m_EvaluateExternalAltDelegate = handler;
+                m_aEventSinkHelpers.Add(newConnection);
+            }
+        }
+
+        public void remove_EvaluateExternalAlt( __MultipleNonlinearRegression_EvaluateExternalAltEventHandler handler)
+        {
+            lock( this )
+            {
+                int numCons=m_aEventSinkHelpers.Count;
+                for ( int index=0;index<numCons;index++)
+                {
+                    __MultipleNonlinearRegression_SinkHelper helper=(__MultipleNonlinearRegression_SinkHelper)m_aEventSinkHelpers[ index ];
+                    if (( helper.m_EvaluateExternalAltDelegate!=null)&&(helper.m_EvaluateExternalAltDelegate.Equals( handler )))
+                    {
+                        m_aEventSinkHelpers.RemoveAt( index );
+                        m_ConnectionPoint.Unadvise( helper.m_dwCookie );
+                        if ( numCons<=1 )
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint=null;                            m_aEventSinkHelpers=null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+
+        public void add_EvaluateExternal( __MultipleNonlinearRegression_EvaluateExternalEventHandler handler)
+        {
+            lock( this )
+            {
+                if ( m_ConnectionPoint==null ) Init();
+                __MultipleNonlinearRegression_SinkHelper newConnection=new __MultipleNonlinearRegression_SinkHelper(  );
+                int cookie=0;
+                m_ConnectionPoint.Advise( newConnection,out cookie);
+                newConnection.m_dwCookie = cookie;
+                newConnection.m_EvaluateExternalDelegate = handler;
+                m_aEventSinkHelpers.Add(newConnection);
+            }
+        }
+
+        public void remove_EvaluateExternal( __MultipleNonlinearRegression_EvaluateExternalEventHandler handler)
+        {
+            lock( this )
+            {
+                int numCons=m_aEventSinkHelpers.Count;
+                for ( int index=0;index<numCons;index++)
+                {
+                    __MultipleNonlinearRegression_SinkHelper helper=(__MultipleNonlinearRegression_SinkHelper)m_aEventSinkHelpers[ index ];
+                    if (( helper.m_EvaluateExternalDelegate!=null)&&(helper.m_EvaluateExternalDelegate.Equals( handler )))
+                    {
+                        m_aEventSinkHelpers.RemoveAt( index );
+                        m_ConnectionPoint.Unadvise( helper.m_dwCookie );
+                        if ( numCons<=1 )
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint=null;                            m_aEventSinkHelpers=null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+
+        public void add_IterationComplete( __MultipleNonlinearRegression_IterationCompleteEventHandler handler)
+        {
+            lock( this )
+            {
+                if ( m_ConnectionPoint==null ) Init();
+                __MultipleNonlinearRegression_SinkHelper newConnection=new __MultipleNonlinearRegression_SinkHelper(  );
+                int cookie=0;
+                m_ConnectionPoint.Advise( newConnection,out cookie);
+                newConnection.m_dwCookie = cookie;
+                newConnection.m_IterationCompleteDelegate = handler;
+                m_aEventSinkHelpers.Add(newConnection);
+            }
+        }
+
+        public void remove_IterationComplete( __MultipleNonlinearRegression_IterationCompleteEventHandler handler)
+        {
+            lock( this )
+            {
+                int numCons=m_aEventSinkHelpers.Count;
+                for ( int index=0;index<numCons;index++)
+                {
+                    __MultipleNonlinearRegression_SinkHelper helper=(__MultipleNonlinearRegression_SinkHelper)m_aEventSinkHelpers[ index ];
+                    if (( helper.m_IterationCompleteDelegate!=null)&&(helper.m_IterationCompleteDelegate.Equals( handler )))
+                    {
+                        m_aEventSinkHelpers.RemoveAt( index );
+                        m_ConnectionPoint.Unadvise( helper.m_dwCookie );
+                        if ( numCons<=1 )
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint=null;                            m_aEventSinkHelpers=null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        #endregion __MultipleNonlinearRegression_EventProviderEvent add/remove OnXXX methods
+        #endregion IConnectionPoint and Event Hookup Code
+    }
+}
