@@ -31,7 +31,7 @@ namespace DataFitX2_CSharp_dot_NET
             {
 		    DataFitXD2.DataCollection dataCollection1 = new DataFitXD2.DataCollectionClass();
               dataCollection1.ImportNamedSeriesFromFile("thurber.dat",
-                 DataFitXD2.DelimiterTypeEnum.CharacterDelim,   
+                 DataFitXD2.DelimiterTypeEnum.dfxDelimiterTab,   
                  DecimalapointString,
                  DelimiterString);
                  	   
@@ -48,7 +48,7 @@ namespace DataFitX2_CSharp_dot_NET
 
     		    DataFitXD2.NonlinearRegression myRegression1=new DataFitXD2.NonlinearRegressionClass();
 
-              myRegression1.DefineUserModelSub(modelDefinition1,DataFitXD2.InputLocaleEnum.UnitedStatesLocale);            
+              myRegression1.DefineUserModelSub(modelDefinition1,DataFitXD2.InputLocaleEnum.dfxLocaleEnglish);            
                             
 
               DataFitXD2.RegressionParameter reg;

@@ -7,6 +7,9 @@ namespace DataFitXD2 {
     [System.Runtime.InteropServices.GuidAttribute("E15D9DE7-A466-419E-A976-1C7A20AFDD05")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class DataCollectionClass : _DataCollection, DataCollection, System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
+        public virtual extern DataSeries this[[System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object SeriesIndex] { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809348)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]

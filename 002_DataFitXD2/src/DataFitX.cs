@@ -57,6 +57,32 @@ namespace DataFitXD2 {
     [Guid("F7017B85-6DED-4BF3-A66A-7D93E6A29832")]
     [TypeLibType((short)0x10d0)]
     public interface _NonlinearRegression {
+        [DispId(0x60060000)]
+        RegressionParameters RegressionParameters { get; }
+        [DispId(0x60060001)]
+        int MaxIterations { get; set; }
+        [DispId(0x60060002)]
+        int MaxUnchangedIterations { get; set; }
+        [DispId(0x60060003)]
+        double RegressionTolerance { get; set; }
+        [DispId(0x60060004)]
+        bool IsSolved { get; }
+        [DispId(0x60060005)]
+        ModelDefinition ModelDefinition { get; }
+        [DispId(0x60060006)]
+        DataCollection ResultTables { get; }
+        [DispId(0x60060007)]
+        int NumObservations { get; }
+        [DispId(0x60060008)]
+        int NumIterations { get; }
+        [DispId(0x60060009)]
+        double StandardError { get; }
+        [DispId(0x6006000A)]
+        double R2 { get; }
+        [DispId(0x6006000B)]
+        double SSR { get; }
+        [DispId(0x6006000C)]
+        double SSE { get; }
         [DispId(0x6006002A)][MethodImpl(MethodImplOptions.InternalCall)]
         void DefineUserModelSub([In, MarshalAs(UnmanagedType.Interface)] ModelDefinition Definition, [In] InputLocaleEnum Locale = InputLocaleEnum.dfxLocaleEnglish);
         [DispId(0x60060040)][MethodImpl(MethodImplOptions.InternalCall)]
@@ -104,6 +130,14 @@ namespace DataFitXD2 {
     [TypeLibType((short)0x10d0)]
     [Guid("712F1F7B-DEC2-4792-B7BC-E8C35D02CCBD")]
     public interface _RegressionParameter {
+        [DispId(0x60060000)]
+        string Name { get; }
+        [DispId(0x60060001)]
+        double InitialEstimate { get; set; }
+        [DispId(0x60060002)]
+        double Value { get; }
+        [DispId(0x60060003)]
+        double StandardError { get; }
         [DispId(0x60060010)][MethodImpl(MethodImplOptions.InternalCall)]
         double CalculateCIDelta([In] double Percent);
     }
@@ -111,6 +145,8 @@ namespace DataFitXD2 {
     [Guid("095D1409-7A14-405E-AF5E-3D3F9BFC66A7")]
     [TypeLibType((short)0x10d0)]
     public interface _RegressionParameters : IEnumerable {
+        [DispId(0x60060000)]
+        RegressionParameter this[[In, MarshalAs(UnmanagedType.Struct)] object ParameterIndex] { get; }
         [DispId(-4)][TypeLibFunc((short)64)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new IEnumerator GetEnumerator();
@@ -136,17 +172,22 @@ namespace DataFitXD2 {
         void DerivativeExternalAlt([In][Out, MarshalAs(UnmanagedType.Struct)] ref object ParameterValues, [In][Out, MarshalAs(UnmanagedType.Struct)] ref object XValues, [In][Out, MarshalAs(UnmanagedType.Struct)] ref object dParameterValues, [In][Out] ref bool Success);
     }
     [ComVisible(false)]
-    [TypeLibType(0x10)]
     public delegate void __MultipleNonlinearRegression_DerivativeExternalAltEventHandler([In][Out, MarshalAs(UnmanagedType.Struct)] ref object ParameterValues, [In][Out, MarshalAs(UnmanagedType.Struct)] ref object XValues, [In][Out, MarshalAs(UnmanagedType.Struct)] ref object dParameterValues, [In][Out] ref bool Success);
-    [TypeLibType(0x10)]
     [ComVisible(false)]
     public delegate void __MultipleNonlinearRegression_DerivativeExternalEventHandler([In][Out] ref Array ParameterValues, [In][Out] ref Array XValues, [In][Out] ref Array dParameterValues, [In][Out] ref bool Success);
-    [TypeLibType(0x10)]
     [ComVisible(false)]
     public delegate void __MultipleNonlinearRegression_EvaluateExternalAltEventHandler([In][Out, MarshalAs(UnmanagedType.Struct)] ref object ParameterValues, [In][Out, MarshalAs(UnmanagedType.Struct)] ref object XValues, [In][Out] ref double Result, [In][Out] ref bool Success);
     [ComVisible(false)]
-    [TypeLibType((short)0x10)]
     public delegate void __MultipleNonlinearRegression_EvaluateExternalEventHandler([In][Out] ref Array ParameterValues, [In][Out] ref Array XValues, [In][Out] ref double Result, [In][Out] ref bool Success);
-    [ComVisible(false), TypeLibType(0x10)]
+    [ComVisible(false)]
     public delegate void __MultipleNonlinearRegression_IterationCompleteEventHandler([In] int Iteration, [In] double SSE, [In][Out] ref bool Abort);
+    [ComEventInterface(typeof(__MultipleNonlinearRegression), typeof(__MultipleNonlinearRegression_EventProvider))]
+    [ComVisible(false)]
+    public interface __MultipleNonlinearRegression_Event {
+        event __MultipleNonlinearRegression_IterationCompleteEventHandler IterationComplete;
+        event __MultipleNonlinearRegression_EvaluateExternalEventHandler EvaluateExternal;
+        event __MultipleNonlinearRegression_EvaluateExternalAltEventHandler EvaluateExternalAlt;
+        event __MultipleNonlinearRegression_DerivativeExternalEventHandler DerivativeExternal;
+        event __MultipleNonlinearRegression_DerivativeExternalAltEventHandler DerivativeExternalAlt;
+    }
 }

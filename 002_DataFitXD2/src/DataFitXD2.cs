@@ -137,7 +137,7 @@ namespace DataFitXD2
 
         public void Dispose()
         {
-             Finalize();
+             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
              System.GC.SuppressFinalize(this);
          }
 
@@ -335,6 +335,36 @@ namespace DataFitXD2
                     }
                 }
             }
+        }
+
+        event __NonlinearRegression_IterationCompleteEventHandler __NonlinearRegression_Event.IterationComplete
+        {
+            add { add_IterationComplete( value ); }
+            remove { remove_IterationComplete( value ); }
+        }
+
+        event __NonlinearRegression_EvaluateExternalEventHandler __NonlinearRegression_Event.EvaluateExternal
+        {
+            add { add_EvaluateExternal( value ); }
+            remove { remove_EvaluateExternal( value ); }
+        }
+
+        event __NonlinearRegression_EvaluateExternalAltEventHandler __NonlinearRegression_Event.EvaluateExternalAlt
+        {
+            add { add_EvaluateExternalAlt( value ); }
+            remove { remove_EvaluateExternalAlt( value ); }
+        }
+
+        event __NonlinearRegression_DerivativeExternalEventHandler __NonlinearRegression_Event.DerivativeExternal
+        {
+            add { add_DerivativeExternal( value ); }
+            remove { remove_DerivativeExternal( value ); }
+        }
+
+        event __NonlinearRegression_DerivativeExternalAltEventHandler __NonlinearRegression_Event.DerivativeExternalAlt
+        {
+            add { add_DerivativeExternalAlt( value ); }
+            remove { remove_DerivativeExternalAlt( value ); }
         }
 
         #endregion __NonlinearRegression_EventProviderEvent add/remove OnXXX methods

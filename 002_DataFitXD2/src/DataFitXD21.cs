@@ -137,7 +137,7 @@ namespace DataFitXD2
 
         public void Dispose()
         {
-             Finalize();
+             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
              System.GC.SuppressFinalize(this);
          }
 
@@ -335,6 +335,36 @@ namespace DataFitXD2
                     }
                 }
             }
+        }
+
+        event __MultipleNonlinearRegression_IterationCompleteEventHandler __MultipleNonlinearRegression_Event.IterationComplete
+        {
+            add { add_IterationComplete( value ); }
+            remove { remove_IterationComplete( value ); }
+        }
+
+        event __MultipleNonlinearRegression_EvaluateExternalEventHandler __MultipleNonlinearRegression_Event.EvaluateExternal
+        {
+            add { add_EvaluateExternal( value ); }
+            remove { remove_EvaluateExternal( value ); }
+        }
+
+        event __MultipleNonlinearRegression_EvaluateExternalAltEventHandler __MultipleNonlinearRegression_Event.EvaluateExternalAlt
+        {
+            add { add_EvaluateExternalAlt( value ); }
+            remove { remove_EvaluateExternalAlt( value ); }
+        }
+
+        event __MultipleNonlinearRegression_DerivativeExternalEventHandler __MultipleNonlinearRegression_Event.DerivativeExternal
+        {
+            add { add_DerivativeExternal( value ); }
+            remove { remove_DerivativeExternal( value ); }
+        }
+
+        event __MultipleNonlinearRegression_DerivativeExternalAltEventHandler __MultipleNonlinearRegression_Event.DerivativeExternalAlt
+        {
+            add { add_DerivativeExternalAlt( value ); }
+            remove { remove_DerivativeExternalAlt( value ); }
         }
 
         #endregion __MultipleNonlinearRegression_EventProviderEvent add/remove OnXXX methods

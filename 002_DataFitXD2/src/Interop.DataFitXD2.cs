@@ -51,14 +51,12 @@ namespace DataFitXD2
                         [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool Success);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __NonlinearRegression_IterationCompleteEventHandler(
                     [System.Runtime.InteropServices.InAttribute()] int Iteration, 
                     [System.Runtime.InteropServices.InAttribute()] double SSE, 
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool Abort);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __NonlinearRegression_EvaluateExternalEventHandler(
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array ParameterValues, 
@@ -66,7 +64,6 @@ namespace DataFitXD2
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double Result, 
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool Success);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __NonlinearRegression_EvaluateExternalAltEventHandler(
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object ParameterValues, 
@@ -74,11 +71,28 @@ namespace DataFitXD2
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double Result, 
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool Success);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __NonlinearRegression_DerivativeExternalEventHandler(
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array ParameterValues, 
                     [System.Runtime.InteropServices.InAttribute()] double XValue, 
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array dParameterValues, 
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool Success);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void __NonlinearRegression_DerivativeExternalAltEventHandler(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object ParameterValues, 
+                    [System.Runtime.InteropServices.InAttribute()] double XValue, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object dParameterValues, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool Success);
+
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__NonlinearRegression), typeof(__NonlinearRegression_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __NonlinearRegression_Event
+    {
+        event __NonlinearRegression_IterationCompleteEventHandler IterationComplete;
+        event __NonlinearRegression_EvaluateExternalEventHandler EvaluateExternal;
+        event __NonlinearRegression_EvaluateExternalAltEventHandler EvaluateExternalAlt;
+        event __NonlinearRegression_DerivativeExternalEventHandler DerivativeExternal;
+        event __NonlinearRegression_DerivativeExternalAltEventHandler DerivativeExternalAlt;
+    }
 }

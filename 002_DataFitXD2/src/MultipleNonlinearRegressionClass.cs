@@ -11,6 +11,16 @@ namespace DataFitXD2 {
     [ComSourceInterfaces("DataFitXD2.__MultipleNonlinearRegression\0\0")]
     public partial class MultipleNonlinearRegressionClass : _MultipleNonlinearRegression, MultipleNonlinearRegression, __MultipleNonlinearRegression_Event {
         
+        public virtual extern event __MultipleNonlinearRegression_IterationCompleteEventHandler IterationComplete;
+        
+        public virtual extern event __MultipleNonlinearRegression_EvaluateExternalEventHandler EvaluateExternal;
+        
+        public virtual extern event __MultipleNonlinearRegression_EvaluateExternalAltEventHandler EvaluateExternalAlt;
+        
+        public virtual extern event __MultipleNonlinearRegression_DerivativeExternalEventHandler DerivativeExternal;
+        
+        public virtual extern event __MultipleNonlinearRegression_DerivativeExternalAltEventHandler DerivativeExternalAlt;
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809376)]
         public virtual extern double PredictValue([In] [Out] ref System.Array XValues) ;

@@ -11,6 +11,55 @@ namespace DataFitXD2 {
     [ComSourceInterfaces("DataFitXD2.__NonlinearRegression\0\0")]
     public partial class NonlinearRegressionClass : _NonlinearRegression, NonlinearRegression, __NonlinearRegression_Event {
         
+        [DispId(1610809344)]
+        public virtual extern RegressionParameters RegressionParameters { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(1610809345)]
+        public virtual extern int MaxIterations { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(1610809346)]
+        public virtual extern int MaxUnchangedIterations { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(1610809347)]
+        public virtual extern double RegressionTolerance { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(1610809348)]
+        public virtual extern bool IsSolved { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(1610809349)]
+        public virtual extern ModelDefinition ModelDefinition { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(1610809350)]
+        public virtual extern DataCollection ResultTables { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(1610809351)]
+        public virtual extern int NumObservations { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(1610809352)]
+        public virtual extern int NumIterations { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(1610809353)]
+        public virtual extern double StandardError { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(1610809354)]
+        public virtual extern double R2 { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(1610809355)]
+        public virtual extern double SSR { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(1610809356)]
+        public virtual extern double SSE { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        public virtual extern event __NonlinearRegression_IterationCompleteEventHandler IterationComplete;
+        
+        public virtual extern event __NonlinearRegression_EvaluateExternalEventHandler EvaluateExternal;
+        
+        public virtual extern event __NonlinearRegression_EvaluateExternalAltEventHandler EvaluateExternalAlt;
+        
+        public virtual extern event __NonlinearRegression_DerivativeExternalEventHandler DerivativeExternal;
+        
+        public virtual extern event __NonlinearRegression_DerivativeExternalAltEventHandler DerivativeExternalAlt;
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809386)]
         public virtual extern void DefineUserModelSub([In] [MarshalAs(UnmanagedType.Interface)] ModelDefinition Definition, [In] InputLocaleEnum Locale = InputLocaleEnum.dfxLocaleEnglish) ;

@@ -10,6 +10,9 @@ namespace DataFitXD2 {
     [ClassInterface(ClassInterfaceType.None)]
     public class RegressionParametersClass : _RegressionParameters, RegressionParameters, IEnumerable {
         
+        [DispId(1610809344)]
+        public virtual extern RegressionParameter this[[In] [MarshalAs(UnmanagedType.Struct)] object ParameterIndex] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -6,6 +6,9 @@ namespace DataFitXD2 {
     [TypeLibType(4304)]
     public interface _DataCollection : System.Collections.IEnumerable {
         
+        [DispId(1610809344)]
+        DataSeries this[[In(), MarshalAs(UnmanagedType.Struct)] object SeriesIndex] { get; }
+
         [DispId(1610809348)]
         [return: MarshalAs(UnmanagedType.Interface)]
         DataSeries AddSeries([In(), MarshalAs(UnmanagedType.BStr)] string Name, [In(), Optional()] int PreAllocation);

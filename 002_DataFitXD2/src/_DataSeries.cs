@@ -6,6 +6,18 @@ namespace DataFitXD2 {
     [TypeLibType(4304)]
     public interface _DataSeries {
 
+        [DispId(1610809344)]
+        string Name { get; set; }
+
+        [DispId(1610809345)]
+        string RegressionKey { get; set; }
+
+        [DispId(1610809346)]
+        double Minimum { get; }
+
+        [DispId(1610809347)]
+        double Maximum { get; }
+
         [DispId(1610809366)]
         void AddObservation([In()] double Value);
 

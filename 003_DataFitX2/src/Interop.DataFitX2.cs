@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+using DataFitXD2;
+
 namespace DataFitX2
 {
 
@@ -14,6 +16,16 @@ namespace DataFitX2
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("198E67DD-DD41-4D03-85DA-933B85A06300"), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.ComSourceInterfaces("DataFitX2.__MultipleNonlinearRegression\0\0"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MultipleNonlinearRegressionClass : DataFitX2._MultipleNonlinearRegression, DataFitX2.MultipleNonlinearRegression, DataFitX2.__MultipleNonlinearRegression_Event
     {
+
+        public virtual extern event __MultipleNonlinearRegression_IterationCompleteEventHandler IterationComplete;
+
+        public virtual extern event __MultipleNonlinearRegression_EvaluateExternalEventHandler EvaluateExternal;
+
+        public virtual extern event __MultipleNonlinearRegression_EvaluateExternalAltEventHandler EvaluateExternalAlt;
+
+        public virtual extern event __MultipleNonlinearRegression_DerivativeExternalEventHandler DerivativeExternal;
+
+        public virtual extern event __MultipleNonlinearRegression_DerivativeExternalAltEventHandler DerivativeExternalAlt;
 
         /// <remarks>
         /// Default interface: _MultipleNonlinearRegression
@@ -155,6 +167,16 @@ namespace DataFitX2
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F13B71CB-EDEE-487D-95B2-7BB68413325D"), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.ComSourceInterfaces("DataFitX2.__NonlinearRegression\0\0"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class NonlinearRegressionClass : DataFitX2._NonlinearRegression, DataFitX2.NonlinearRegression, DataFitX2.__NonlinearRegression_Event
     {
+
+        public virtual extern event __NonlinearRegression_IterationCompleteEventHandler IterationComplete;
+
+        public virtual extern event __NonlinearRegression_EvaluateExternalEventHandler EvaluateExternal;
+
+        public virtual extern event __NonlinearRegression_EvaluateExternalAltEventHandler EvaluateExternalAlt;
+
+        public virtual extern event __NonlinearRegression_DerivativeExternalEventHandler DerivativeExternal;
+
+        public virtual extern event __NonlinearRegression_DerivativeExternalAltEventHandler DerivativeExternalAlt;
 
         /// <remarks>
         /// Default interface: _NonlinearRegression

@@ -11,6 +11,7 @@ using System.Collections;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime;
+using DataFitXD2;
 using System.Threading;
 
 namespace DataFitX2

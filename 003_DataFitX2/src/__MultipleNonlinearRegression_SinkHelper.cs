@@ -7,6 +7,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime;
+using DataFitXD2;
 
 namespace DataFitX2
 {

@@ -8,6 +8,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime;
+using DataFitXD2;
 
 namespace DataFitX2
 {

@@ -1,0 +1,9 @@
+namespace DataFitXD2 {
+    using System.Runtime.InteropServices;
+
+    [ComImport()]
+    [GuidAttribute("058E47CC-EC3F-4A51-8B3D-0FD41AC194BB")]
+    [TypeLibType(4304)]
+    public interface CubicInformation {
+    }
+}

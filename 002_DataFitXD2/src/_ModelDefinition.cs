@@ -1,0 +1,21 @@
+namespace DataFitXD2 {
+    using System.Runtime.InteropServices;
+
+    [ComImport()]
+    [GuidAttribute("C268FEEB-7DDE-495B-B3D7-BE345D365078")]
+    [TypeLibType(4304)]
+    public interface _ModelDefinition {
+
+        [DispId(1610809344)]
+        string Description { get; set; }
+
+        [DispId(1610809345)]
+        string F1 { get; set; }
+
+        [DispId(1610809346)]
+        string F2 { get; set; }
+
+        [DispId(1610809347)]
+        string Y { get; set; }
+    }
+}
