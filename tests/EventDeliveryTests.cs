@@ -44,9 +44,10 @@ namespace DataFitX2.Tests
     {
         delegate void Raise(object sink, int Iteration, double SSE, ref bool Abort);
 
-        // As the runtime drives a provider, through its event interface: two handlers added, the
-        // component calls each sink, then one handler is removed.
-        static void AssertDelivery(ConnectionPointDouble component, Guid iid,
+        // As the runtime drives a provider, through its event interface: a removal before any add
+        // does nothing, two handlers added, the component calls each sink, one handler is removed,
+        // then disposing the provider unadvises the other.
+        static void AssertDelivery(ConnectionPointDouble component, Guid iid, IDisposable provider,
             Action<DataFitXD2.__NonlinearRegression_IterationCompleteEventHandler> add,
             Action<DataFitXD2.__NonlinearRegression_IterationCompleteEventHandler> remove, Raise raise)
         {
@@ -61,6 +62,8 @@ namespace DataFitX2.Tests
                 calls.Add("go " + Iteration + " " + SSE);
                 Abort = false;
             };
+            remove(stop);
+            Assert.Empty(component.Unadvised);
             add(stop);
             add(go);
             Assert.Equal(iid, component.AskedFor);
@@ -80,6 +83,9 @@ namespace DataFitX2.Tests
             raise(Assert.Single(component.Sinks.Values), 4, 980, ref goAbort);
             Assert.Equal(new[] { "go 4 980" }, calls);
             Assert.False(goAbort);
+
+            provider.Dispose();
+            Assert.Equal(new[] { 100, 101 }, component.Unadvised);
         }
 
         [Fact]
@@ -87,7 +93,7 @@ namespace DataFitX2.Tests
         {
             ConnectionPointDouble component = new ConnectionPointDouble();
             DataFitXD2.__NonlinearRegression_Event events = new DataFitXD2.__NonlinearRegression_EventProvider(component);
-            AssertDelivery(component, typeof(DataFitXD2.__NonlinearRegression).GUID, handler => events.IterationComplete += handler, handler => events.IterationComplete -= handler,
+            AssertDelivery(component, typeof(DataFitXD2.__NonlinearRegression).GUID, (IDisposable)events, handler => events.IterationComplete += handler, handler => events.IterationComplete -= handler,
                 (object sink, int Iteration, double SSE, ref bool Abort) => ((DataFitXD2.__NonlinearRegression)sink).IterationComplete(Iteration, SSE, ref Abort));
         }
 
@@ -96,7 +102,7 @@ namespace DataFitX2.Tests
         {
             ConnectionPointDouble component = new ConnectionPointDouble();
             DataFitX2.__NonlinearRegression_Event events = new DataFitX2.__NonlinearRegression_EventProvider(component);
-            AssertDelivery(component, typeof(DataFitX2.__NonlinearRegression).GUID, handler => events.IterationComplete += handler, handler => events.IterationComplete -= handler,
+            AssertDelivery(component, typeof(DataFitX2.__NonlinearRegression).GUID, (IDisposable)events, handler => events.IterationComplete += handler, handler => events.IterationComplete -= handler,
                 (object sink, int Iteration, double SSE, ref bool Abort) => ((DataFitX2.__NonlinearRegression)sink).IterationComplete(Iteration, SSE, ref Abort));
         }
     }

@@ -141,6 +141,27 @@ namespace DataFitXD2
              System.GC.SuppressFinalize(this);
          }
 
+        ~__MultipleNonlinearRegression_EventProvider()
+        {
+            lock( this )
+            {
+                try
+                {
+                    if ( m_ConnectionPoint!=null )
+                    {
+                        foreach ( __MultipleNonlinearRegression_SinkHelper helper in m_aEventSinkHelpers )
+                            m_ConnectionPoint.Unadvise( helper.m_dwCookie );
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint=null;
+                        m_aEventSinkHelpers=null;
+                    }
+                }
+                catch ( System.Exception )
+                {
+                }
+            }
+        }
+
         #endregion IDispose event unhooker
 
 
@@ -166,7 +187,7 @@ namespace DataFitXD2
         {
             lock( this )
             {
-                int numCons=m_aEventSinkHelpers.Count;
+                int numCons=m_aEventSinkHelpers==null ? 0 : m_aEventSinkHelpers.Count;
                 for ( int index=0;index<numCons;index++)
                 {
                     __MultipleNonlinearRegression_SinkHelper helper=(__MultipleNonlinearRegression_SinkHelper)m_aEventSinkHelpers[ index ];
@@ -204,7 +225,7 @@ namespace DataFitXD2
         {
             lock( this )
             {
-                int numCons=m_aEventSinkHelpers.Count;
+                int numCons=m_aEventSinkHelpers==null ? 0 : m_aEventSinkHelpers.Count;
                 for ( int index=0;index<numCons;index++)
                 {
                     __MultipleNonlinearRegression_SinkHelper helper=(__MultipleNonlinearRegression_SinkHelper)m_aEventSinkHelpers[ index ];
@@ -242,7 +263,7 @@ namespace DataFitXD2
         {
             lock( this )
             {
-                int numCons=m_aEventSinkHelpers.Count;
+                int numCons=m_aEventSinkHelpers==null ? 0 : m_aEventSinkHelpers.Count;
                 for ( int index=0;index<numCons;index++)
                 {
                     __MultipleNonlinearRegression_SinkHelper helper=(__MultipleNonlinearRegression_SinkHelper)m_aEventSinkHelpers[ index ];
@@ -280,7 +301,7 @@ namespace DataFitXD2
         {
             lock( this )
             {
-                int numCons=m_aEventSinkHelpers.Count;
+                int numCons=m_aEventSinkHelpers==null ? 0 : m_aEventSinkHelpers.Count;
                 for ( int index=0;index<numCons;index++)
                 {
                     __MultipleNonlinearRegression_SinkHelper helper=(__MultipleNonlinearRegression_SinkHelper)m_aEventSinkHelpers[ index ];
@@ -318,7 +339,7 @@ namespace DataFitXD2
         {
             lock( this )
             {
-                int numCons=m_aEventSinkHelpers.Count;
+                int numCons=m_aEventSinkHelpers==null ? 0 : m_aEventSinkHelpers.Count;
                 for ( int index=0;index<numCons;index++)
                 {
                     __MultipleNonlinearRegression_SinkHelper helper=(__MultipleNonlinearRegression_SinkHelper)m_aEventSinkHelpers[ index ];

@@ -342,6 +342,32 @@ namespace DataFitX2
 		}
 		
 		/// <summary>
+		/// Unadvises every helper still advised and releases the connection point.
+		/// </summary>
+		~__MultipleNonlinearRegression_EventProvider()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__MultipleNonlinearRegression_SinkHelper EventSinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+		
+		/// <summary>
 		/// Invokes finalization by reflection, which reaches this object's override, then
 		/// suppresses the GC finalizer so it does not run again.
 		/// </summary>

@@ -342,6 +342,32 @@ namespace DataFitX2
 		}
 		
 		/// <summary>
+		/// Unadvises every helper still advised and releases the connection point.
+		/// </summary>
+		~__NonlinearRegression_EventProvider()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__NonlinearRegression_SinkHelper EventSinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+		
+		/// <summary>
 		/// Runs this object's finalization through reflection, where the virtual call reaches any
 		/// override, then tells the GC not to run the finalizer a second time.
 		/// </summary>
