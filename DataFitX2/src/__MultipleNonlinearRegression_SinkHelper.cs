@@ -29,29 +29,29 @@ namespace DataFitX2
 		}
 		
   		/// <summary>
-  		/// In the Alt callbacks aNonlinearFunction and dblaX arrive as plain objects, while the
+  		/// In the Alt callbacks aParameterValues and dblaX arrive as plain objects, while the
   		/// non-Alt ones type them as System.Array. The handler fills dy_dfda and vbRetVal, which
   		/// flow back to the component by reference.
   		/// </summary>
-  		public void DerivativeExternalAlt(ref object aNonlinearFunction, ref object dblaX, ref object dy_dfda, ref bool vbRetVal)
+  		public void DerivativeExternalAlt(ref object aParameterValues, ref object dblaX, ref object dy_dfda, ref bool vbRetVal)
   		{
   			if (m_DerivativeExternalAltDelegate != null) 
-  				m_DerivativeExternalAltDelegate(ref aNonlinearFunction, ref dblaX, ref dy_dfda, ref vbRetVal);
+  				m_DerivativeExternalAltDelegate(ref aParameterValues, ref dblaX, ref dy_dfda, ref vbRetVal);
   		}
-  		public void DerivativeExternal(ref System.Array aanNonlinearFunction, ref System.Array dblaX, ref System.Array dy_dfda, ref bool vbRetVal)
+  		public void DerivativeExternal(ref System.Array aParameterValues, ref System.Array dblaX, ref System.Array dy_dfda, ref bool vbRetVal)
   		{
   			if (m_DerivativeExternalDelegate != null) 
-  				m_DerivativeExternalDelegate(ref aanNonlinearFunction, ref dblaX, ref dy_dfda, ref vbRetVal);
+  				m_DerivativeExternalDelegate(ref aParameterValues, ref dblaX, ref dy_dfda, ref vbRetVal);
   		}
-  		public void EvaluateExternalAlt(ref object aNonlinearFunction, ref object dblaX, ref double dblFofX, ref bool vbRetVal)
+  		public void EvaluateExternalAlt(ref object aParameterValues, ref object dblaX, ref double dblFofX, ref bool vbRetVal)
   		{
   			if (m_EvaluateExternalAltDelegate != null) 
-  				m_EvaluateExternalAltDelegate(ref aNonlinearFunction, ref dblaX, ref dblFofX, ref vbRetVal);
+  				m_EvaluateExternalAltDelegate(ref aParameterValues, ref dblaX, ref dblFofX, ref vbRetVal);
   		}
-  		public void EvaluateExternal(ref System.Array aanNonlinearFunction, ref System.Array dblaX, ref double dblFofX, ref bool vbRetVal)
+  		public void EvaluateExternal(ref System.Array aParameterValues, ref System.Array dblaX, ref double dblFofX, ref bool vbRetVal)
   		{
   			if (m_EvaluateExternalDelegate != null) 
-  				m_EvaluateExternalDelegate(ref aanNonlinearFunction, ref dblaX, ref dblFofX, ref vbRetVal);
+  				m_EvaluateExternalDelegate(ref aParameterValues, ref dblaX, ref dblFofX, ref vbRetVal);
   		}
   		/// <summary>
   		/// With no IterationComplete handler, vbRetVal goes back to the component as it arrived.

@@ -34,29 +34,29 @@ namespace DataFitX2
 		{
 		}
 		
-  		public void DerivativeExternalAlt(ref object aNonlinearFunction, double dblX, ref object dy_dfda, ref bool vbRetVal)
+  		public void DerivativeExternalAlt(ref object aParameterValues, double dblX, ref object dy_dfda, ref bool vbRetVal)
   		{
   			if (m_DerivativeExternalAltDelegate != null) 
-  				m_DerivativeExternalAltDelegate(ref aNonlinearFunction, dblX, ref dy_dfda, ref vbRetVal);
+  				m_DerivativeExternalAltDelegate(ref aParameterValues, dblX, ref dy_dfda, ref vbRetVal);
   		}
-   		public void DerivativeExternal(ref System.Array aaNonlinearFunction, double dblX, ref System.Array dy_dfda, ref bool vbRetVal)
+   		public void DerivativeExternal(ref System.Array aParameterValues, double dblX, ref System.Array dy_dfda, ref bool vbRetVal)
   		{
   			if (m_DerivativeExternalDelegate != null) 
-  				m_DerivativeExternalDelegate(ref aaNonlinearFunction, dblX, ref dy_dfda, ref vbRetVal);
+  				m_DerivativeExternalDelegate(ref aParameterValues, dblX, ref dy_dfda, ref vbRetVal);
   		}
-  		public void EvaluateExternalAlt(ref object aNonlinearFunction, double dblX, ref double dblFofX, ref bool vbRetVal)
+  		public void EvaluateExternalAlt(ref object aParameterValues, double dblX, ref double dblFofX, ref bool vbRetVal)
   		{
   			if (m_EvaluateExternalAltDelegate != null) 
-  				m_EvaluateExternalAltDelegate(ref aNonlinearFunction, dblX, ref dblFofX, ref vbRetVal);
+  				m_EvaluateExternalAltDelegate(ref aParameterValues, dblX, ref dblFofX, ref vbRetVal);
   		}
   		/// <summary>
   		/// The ref arguments carry results back to the component: the handler writes the model
   		/// value into dblFofX and its verdict into vbRetVal.
   		/// </summary>
-  		public void EvaluateExternal(ref System.Array aaNonlinearFunction, double dblX, ref double dblFofX, ref bool vbRetVal)
+  		public void EvaluateExternal(ref System.Array aParameterValues, double dblX, ref double dblFofX, ref bool vbRetVal)
   		{
   			if (m_EvaluateExternalDelegate != null) 
-  				m_EvaluateExternalDelegate(ref aaNonlinearFunction, dblX, ref dblFofX, ref vbRetVal);
+  				m_EvaluateExternalDelegate(ref aParameterValues, dblX, ref dblFofX, ref vbRetVal);
   		}
   		public void IterationComplete(int iteration, double chisqr, ref bool vbRetVal)
   		{

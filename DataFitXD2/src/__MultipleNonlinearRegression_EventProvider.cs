@@ -28,45 +28,45 @@ namespace DataFitXD2
         
         #region methods for DataFitXD2._MultipleNonlinearRegression
 
-        public void DerivativeExternalAlt( ref object oXvalues, ref object oYvalues, ref object oD, ref bool stop )
+        public void DerivativeExternalAlt( ref object parameterValues, ref object xValues, ref object dParameterValues, ref bool success )
         {
 
             if( m_DerivativeExternalAltDelegate != null )
             {    
-                 m_DerivativeExternalAltDelegate( ref oXvalues, ref oYvalues, ref oD, ref stop );
+                 m_DerivativeExternalAltDelegate( ref parameterValues, ref xValues, ref dParameterValues, ref success );
             }
             return;
 
         }
 
-        public void DerivativeExternal( ref System.Array Xvalues, ref System.Array Yvalues, ref System.Array D, ref bool stop )
+        public void DerivativeExternal( ref System.Array parameterValues, ref System.Array xValues, ref System.Array dParameterValues, ref bool success )
         {
 
             if( m_DerivativeExternalDelegate != null )
             {    
-                 m_DerivativeExternalDelegate( ref Xvalues, ref Yvalues, ref D, ref stop );
+                 m_DerivativeExternalDelegate( ref parameterValues, ref xValues, ref dParameterValues, ref success );
             }
             return;
 
         }
 
-        public void EvaluateExternalAlt( ref object oXvalue, ref object oYvalue, ref double result, ref bool stop )
+        public void EvaluateExternalAlt( ref object parameterValues, ref object xValues, ref double result, ref bool success )
         {
 
             if( m_EvaluateExternalAltDelegate != null )
             {    
-                 m_EvaluateExternalAltDelegate( ref oXvalue, ref oYvalue, ref result, ref stop );
+                 m_EvaluateExternalAltDelegate( ref parameterValues, ref xValues, ref result, ref success );
             }
             return;
 
         }
 
-        public void EvaluateExternal( ref System.Array Xvalue, ref System.Array Yvalue, ref double result, ref bool stop )
+        public void EvaluateExternal( ref System.Array parameterValues, ref System.Array xValues, ref double result, ref bool success )
         {
 
             if( m_EvaluateExternalDelegate != null )
             {    
-                 m_EvaluateExternalDelegate( ref Xvalue, ref Yvalue, ref result, ref stop );
+                 m_EvaluateExternalDelegate( ref parameterValues, ref xValues, ref result, ref success );
             }
             return;
 

@@ -28,45 +28,45 @@ namespace DataFitXD2
         
         #region methods for DataFitXD2._NonlinearRegression
 
-        public void DerivativeExternalAlt( ref object Xvalues, double param, ref object D, ref bool stop )
+        public void DerivativeExternalAlt( ref object parameterValues, double xValue, ref object dParameterValues, ref bool success )
         {
 
             if( m_DerivativeExternalAltDelegate != null )
             {    
-                 m_DerivativeExternalAltDelegate( ref Xvalues, param, ref D, ref stop );
+                 m_DerivativeExternalAltDelegate( ref parameterValues, xValue, ref dParameterValues, ref success );
             }
             return;
 
         }
 
-        public void DerivativeExternal( ref System.Array Xvalues, double param, ref System.Array D, ref bool stop )
+        public void DerivativeExternal( ref System.Array parameterValues, double xValue, ref System.Array dParameterValues, ref bool success )
         {
 
             if( m_DerivativeExternalDelegate != null )
             {    
-                 m_DerivativeExternalDelegate( ref Xvalues, param, ref D, ref stop );
+                 m_DerivativeExternalDelegate( ref parameterValues, xValue, ref dParameterValues, ref success );
             }
             return;
 
         }
 
-        public void EvaluateExternalAlt( ref object Xvalue, double param, ref double result, ref bool stop )
+        public void EvaluateExternalAlt( ref object parameterValues, double xValue, ref double result, ref bool success )
         {
 
             if( m_EvaluateExternalAltDelegate != null )
             {    
-                 m_EvaluateExternalAltDelegate( ref Xvalue, param, ref result, ref stop );
+                 m_EvaluateExternalAltDelegate( ref parameterValues, xValue, ref result, ref success );
             }
             return;
 
         }
 
-        public void EvaluateExternal( ref System.Array Xvalue, double param, ref double result, ref bool stop )
+        public void EvaluateExternal( ref System.Array parameterValues, double xValue, ref double result, ref bool success )
         {
 
             if( m_EvaluateExternalDelegate != null )
             {    
-                 m_EvaluateExternalDelegate( ref Xvalue, param, ref result, ref stop );
+                 m_EvaluateExternalDelegate( ref parameterValues, xValue, ref result, ref success );
             }
             return;
 
