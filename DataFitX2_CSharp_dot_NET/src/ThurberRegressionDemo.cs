@@ -25,15 +25,15 @@ namespace DataFitX2_CSharp_dot_NET
               //9) compute partial derivative at a specified X
               //10) compute integral between X ranges we can specify    
                                    
-              string DecimalapointString = ".";
-            string  DelimiterString = "/";  //used in DataCollection.ImportNamedSeriesFromFile
+              string DecimalPointString = ".";
+            string  DateSeparatorString = "/";  //used in DataCollection.ImportNamedSeriesFromFile
             try
             {
 		    DataFitXD2.DataCollection dataCollection1 = new DataFitXD2.DataCollectionClass();
               dataCollection1.ImportNamedSeriesFromFile("thurber.dat",
                  DataFitXD2.DelimiterTypeEnum.dfxDelimiterTab,   
-                 DecimalapointString,
-                 DelimiterString);
+                 DecimalPointString,
+                 DateSeparatorString);
                  	   
               //Assign indepent and dependent variables
               dataCollection1["Density"].RegressionKey = "X"; //Independent variable 
