@@ -42,7 +42,7 @@ namespace DataFitX2
 			m_ConnectionPointContainer.FindConnectionPoint(ref IID_Event, out tmpConnectionPoint);
 			// The list is created only after the lookup succeeds, so the two fields are never
 			// half-initialised.
-			m_ConnectionPoint = (UCOMIConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		

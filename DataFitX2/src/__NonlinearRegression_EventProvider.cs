@@ -40,7 +40,7 @@ namespace DataFitX2
 			// A failing HRESULT surfaces here as an exception before m_ConnectionPoint is
 			// assigned, so the next add calls Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref IID_Event, out tmpConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		

@@ -116,7 +116,7 @@ namespace DataFitXD2
             UCOMIConnectionPoint           tempConnectionPoint=null;
             System.Guid tempGuid=new System.Guid(0x828397e8, 0x6e10, 0x4082, 0xa7, 0xb8, 0x21, 0xd9, 0x8e, 0x73, 0x87, 0xcb);
             m_ConnectionPointContainer.FindConnectionPoint( ref tempGuid,out tempConnectionPoint );
-            m_ConnectionPoint=(UCOMIConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint=tempConnectionPoint;
 
             m_aEventSinkHelpers=new System.Collections.ArrayList();
         }

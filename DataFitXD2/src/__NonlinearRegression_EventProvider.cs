@@ -116,7 +116,7 @@ namespace DataFitXD2
             UCOMIConnectionPoint           tempConnectionPoint=null;
             System.Guid tempGuid=new System.Guid(0x1bbd752e, 0xd289, 0x44ad, 0x9a, 0x55, 0xec, 0xac, 0x74, 0x34, 0xd9, 0x10);
             m_ConnectionPointContainer.FindConnectionPoint( ref tempGuid,out tempConnectionPoint );
-            m_ConnectionPoint=(UCOMIConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint=tempConnectionPoint;
 
             m_aEventSinkHelpers=new System.Collections.ArrayList();
         }
