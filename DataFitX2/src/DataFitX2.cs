@@ -18,22 +18,22 @@ namespace DataFitX2
         dfxLocaleLocal = 1,
     }
 
-    [ComImport, Guid("88611FF1-3779-43AF-8808-EDD52CDBCCF0"), TypeLibType((short)4304)]
+    [ComImport, Guid("88611FF1-3779-43AF-8808-EDD52CDBCCF0"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _NonlinearRegression
     {
     }
 
-    [ComImport, Guid("1C85802F-8A3A-422C-B462-0571EBF246C3"), TypeLibType((short)4304)]
+    [ComImport, Guid("1C85802F-8A3A-422C-B462-0571EBF246C3"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _MultipleNonlinearRegression
     {
     }
 
-    [ComImport, Guid("12146B17-0783-4DB1-92E7-921DFE096BA1"), TypeLibType((short)4304)]
+    [ComImport, Guid("12146B17-0783-4DB1-92E7-921DFE096BA1"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _RegressionParameter
     {
     }
 
-    [ComImport, Guid("672BE35E-9695-4AF4-97C2-A5997A6C646B"), TypeLibType((short)4304)]
+    [ComImport, Guid("672BE35E-9695-4AF4-97C2-A5997A6C646B"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _RegressionParameters
     {
     }
@@ -58,7 +58,7 @@ namespace DataFitX2
     {
     }
 
-    [ComImport, Guid("3C55D3D0-A7CD-4DFE-B4CC-73BBA548B0A6"), TypeLibType((short)4240), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("3C55D3D0-A7CD-4DFE-B4CC-73BBA548B0A6"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __NonlinearRegression
     {
         [DispId(1)][MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -73,7 +73,7 @@ namespace DataFitX2
         void DerivativeExternalAlt([In][Out, MarshalAs(UnmanagedType.Struct)] ref object ParameterValues, [In] double XValue, [In][Out, MarshalAs(UnmanagedType.Struct)] ref object dParameterValues, [In][Out] ref bool Success);
     }
 
-    [ComImport, Guid("733633CC-6ADE-47C5-97E6-9FFADC278620"), TypeLibType((short)4240), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("733633CC-6ADE-47C5-97E6-9FFADC278620"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __MultipleNonlinearRegression
     {
         [DispId(1)][MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace DataFitXD2 {
 
     [ComImport()]
     [GuidAttribute("058E47CC-EC3F-4A51-8B3D-0FD41AC194BB")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface CubicInformation {
     }
 }

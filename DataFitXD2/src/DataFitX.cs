@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace DataFitXD2 {
     [ComImport]
     [Guid("7157A865-368F-4232-8D0D-41334EEC8539")]
-    [TypeLibType((short)0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _MultipleNonlinearRegression {
         [DispId(0x60060020)][MethodImpl(MethodImplOptions.InternalCall)]
         double PredictValue([In][Out] ref Array XValues);
@@ -55,7 +55,7 @@ namespace DataFitXD2 {
     }
     [ComImport]
     [Guid("F7017B85-6DED-4BF3-A66A-7D93E6A29832")]
-    [TypeLibType((short)0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _NonlinearRegression {
         [DispId(0x60060000)]
         RegressionParameters RegressionParameters { get; }
@@ -127,7 +127,7 @@ namespace DataFitXD2 {
         void DefineExternalModelAlt([In][Out, MarshalAs(UnmanagedType.Struct)] ref object Parameters, [In, Optional, DefaultParameterValue(false)] bool ExternalDerivatives);
     }
     [ComImport]
-    [TypeLibType((short)0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [Guid("712F1F7B-DEC2-4792-B7BC-E8C35D02CCBD")]
     public interface _RegressionParameter {
         [DispId(0x60060000)]
@@ -143,11 +143,11 @@ namespace DataFitXD2 {
     }
     [ComImport]
     [Guid("095D1409-7A14-405E-AF5E-3D3F9BFC66A7")]
-    [TypeLibType((short)0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _RegressionParameters : IEnumerable {
         [DispId(0x60060000)]
         RegressionParameter this[[In, MarshalAs(UnmanagedType.Struct)] object ParameterIndex] { get; }
-        [DispId(-4)][TypeLibFunc((short)64)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4)][TypeLibFunc(TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new IEnumerator GetEnumerator();
         [DispId(0x60060007)][MethodImpl(MethodImplOptions.InternalCall)]
@@ -157,8 +157,8 @@ namespace DataFitXD2 {
     }
     [ComImport]
     [Guid("828397E8-6E10-4082-A7B8-21D98E7387CB")]
-    [TypeLibType((short)0x1090)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __MultipleNonlinearRegression {
         [DispId(1)][MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void IterationComplete([In] int Iteration, [In] double SSE, [In][Out] ref bool Abort);

@@ -3,7 +3,7 @@ namespace DataFitXD2 {
 
     [ComImport()]
     [GuidAttribute("78A88C38-E6D6-499D-B6EB-41AC4D89FF4E")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _CubicSpline {
 
         [DispId(1610809350)]

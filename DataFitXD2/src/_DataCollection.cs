@@ -3,7 +3,7 @@ namespace DataFitXD2 {
 
     [ComImport()]
     [GuidAttribute("A51AD24A-86F6-4D0A-9B78-941860746178")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _DataCollection : System.Collections.IEnumerable {
         
         [DispId(1610809344)]
@@ -20,7 +20,7 @@ namespace DataFitXD2 {
         void Prune([In()] double Value, [In()] LogicalTypeEnum LogicalOperator);
 
         [DispId(-4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, " +
             "Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();

@@ -3,7 +3,7 @@ namespace DataFitXD2 {
 
     [ComImport()]
     [GuidAttribute("2C766964-CE66-4C7B-AE73-72AE262165B6")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _DataSeries {
 
         [DispId(1610809344)]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace DataFitXD2 {
     
     
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [Guid("A5283261-A3A2-4C5E-90CC-239F8F1D3776")]
     [ComImport()]
     public interface _GlobalConstants {

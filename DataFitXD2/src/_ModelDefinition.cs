@@ -3,7 +3,7 @@ namespace DataFitXD2 {
 
     [ComImport()]
     [GuidAttribute("C268FEEB-7DDE-495B-B3D7-BE345D365078")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _ModelDefinition {
 
         [DispId(1610809344)]
